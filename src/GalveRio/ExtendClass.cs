@@ -67,6 +67,11 @@ namespace GalveRio
     {
         string value;
 
+        public json_stringWrapper(string value)
+        {
+            this.value = value;
+        }
+
 		public override string GetString()
 		{
             return this.value;
@@ -93,6 +98,19 @@ namespace GalveRio
     {
         readonly private Hashtable members;
 
+        public json_objectWrapper(Hashtable members)
+        {
+            this.members = members;
+        }
+
+        public override jsonitemWrapper this[string name]
+        {
+            get
+            {
+                return (this.members[name] as jsonitemWrapper) ?? new jsonitemWrapper();
+            }
+        }
+
         public override uint size
         {
             get
@@ -106,6 +124,11 @@ namespace GalveRio
     public class json_arrayWrapper : jsonitemWrapper
     {
         readonly private List<jsonitemWrapper> array;
+
+        public json_arrayWrapper(List<jsonitemWrapper> array)
+        {
+            this.array = array;
+        }
 
         public override uint size
         {
