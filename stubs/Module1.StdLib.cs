@@ -415,10 +415,7 @@ internal partial class Module1 {
     internal static unsafe std.fe* amt(std.fe* vector, std.fe* _Right) {
         if (vector != _Right) {
             std.bl* first = *(std.bl**)vector;
-            std.bl* last = *(std.bl**)((nint)vector + 4);
-            if (first != last) {
-                DestroySharedRange(first, last, null);
-            }
+            DestroySharedRange(first, *(std.bl**)((nint)vector + 4), null);
             *(std.bl**)((nint)vector + 4) = first;
             std.bl* source = *(std.bl**)_Right;
             std.bl* sourceEnd = *(std.bl**)((nint)_Right + 4);
