@@ -2384,21 +2384,21 @@ internal partial class Module1 {
         }
         while (true) {
             sbyte* key = p + 1;
-            while (key < end && (*key == 7 || *key == 9 || *key == 13 || *key == 32)) {
+            while (key < end && (*key == 7 || *key == 9 || *key == 10 || *key == 13 || *key == 32)) {
                 key = key + 1;
             }
             if (*key != 34) {
                 return key;
             }
             sbyte* colon = skip_string(key, end) + 1;
-            while (colon < end && (*colon == 7 || *colon == 9 || *colon == 13 || *colon == 32)) {
+            while (colon < end && (*colon == 7 || *colon == 9 || *colon == 10 || *colon == 13 || *colon == 32)) {
                 colon = colon + 1;
             }
             if (*colon != 58) {
                 return colon;
             }
             sbyte* value = colon + 1;
-            while (value < end && (*value == 7 || *value == 9 || *value == 13 || *value == 32)) {
+            while (value < end && (*value == 7 || *value == 9 || *value == 10 || *value == 13 || *value == 32)) {
                 value = value + 1;
             }
             sbyte* valueEnd = value;
@@ -2427,7 +2427,7 @@ internal partial class Module1 {
                 break;
             }
             sbyte* separator = valueEnd;
-            while (separator < end && (*separator == 7 || *separator == 9 || *separator == 13 || *separator == 32)) {
+            while (separator < end && (*separator == 7 || *separator == 9 || *separator == 10 || *separator == 13 || *separator == 32)) {
                 separator = separator + 1;
             }
             p = separator;
@@ -2444,7 +2444,7 @@ internal partial class Module1 {
         sbyte* separator;
         do {
             sbyte* value = p + 1;
-            while (value < end && (*value == 7 || *value == 9 || *value == 13 || *value == 32)) {
+            while (value < end && (*value == 7 || *value == 9 || *value == 10 || *value == 13 || *value == 32)) {
                 value = value + 1;
             }
             sbyte* valueEnd = value;
@@ -2473,7 +2473,7 @@ internal partial class Module1 {
                 break;
             }
             separator = valueEnd;
-            while (separator < end && (*separator == 7 || *separator == 9 || *separator == 13 || *separator == 32)) {
+            while (separator < end && (*separator == 7 || *separator == 9 || *separator == 10 || *separator == 13 || *separator == 32)) {
                 separator = separator + 1;
             }
             p = separator;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Text;
 using GalveRio;
 using Xunit;
 
@@ -55,6 +56,20 @@ namespace GalveRio.Tests
         public void GetIntegerRejectsAFraction()
         {
             Assert.Throws<FormatException>(() => Number("1.5").GetInteger());
+        }
+
+        [Fact]
+        public unsafe void SkipsAnObjectAndAnArrayThatSpanLines()
+        {
+            string json = "{\n \"a\": [1, \"x\"\n],\n \"b\": 2\n}";
+            byte[] text = Encoding.ASCII.GetBytes(json);
+            fixed (byte* start = text)
+            {
+                sbyte* p = (sbyte*)start;
+                sbyte* end = p + text.Length;
+                Assert.Equal(json.LastIndexOf('}'), (int)(Module1.skip_object(p, end) - p));
+                Assert.Equal(json.IndexOf(']'), (int)(Module1.skip_array(p + json.IndexOf('['), end) - p));
+            }
         }
     }
 }
