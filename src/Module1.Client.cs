@@ -5,9 +5,9 @@ internal partial class Module1 {
     internal static int maxdownloadthread;
 
     // The table of mutex handles that LockingCallback and ThreadCleanup index.
-    internal static unsafe void** rn;
+    internal static unsafe void** lockmutexes;
 
-    internal static unsafe LorvomexAPI* xk(LorvomexAPI* api) {
+    internal static unsafe LorvomexAPI* LorvomexApiConstruct(LorvomexAPI* api) {
         *(int*)api = 0;
         *(int*)((nint)api + 4) = 0;
         *(int*)((nint)api + 8) = 0;
@@ -36,7 +36,7 @@ internal partial class Module1 {
         return api;
     }
 
-    internal static unsafe void xm(LorvomexAPI* api) {
+    internal static unsafe void LorvomexApiDestroy(LorvomexAPI* api) {
         WstringDestroy((std.bm*)((nint)api + 228));
         StringDestroy((std.ap*)((nint)api + 204));
         StringDestroy((std.ap*)((nint)api + 180));
@@ -58,7 +58,7 @@ internal partial class Module1 {
         VectorDestroy((std.bs*)((nint)api + 20));
     }
 
-    internal static unsafe void adc(co* buf) {
+    internal static unsafe void CryptoBufFlush(co* buf) {
         sbyte* first = StreambufPbase((std.bz*)buf);
         int count = (int)(StreambufPptr((std.bz*)buf) - first);
         byte[] chunk = new byte[count];

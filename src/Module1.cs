@@ -1272,7 +1272,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe int CryptoBufOverflow(co* buf, int ch) {
-        adc(buf);
+        CryptoBufFlush(buf);
         if (ch != -1) {
             *StreambufPptr((std.bz*)buf) = (sbyte)ch;
             StreambufPbump((std.bz*)buf, 1);
@@ -1296,7 +1296,7 @@ internal partial class Module1 {
 
     internal static unsafe int CryptoBufSync(co* buf) {
         if (*(int*)((nint)buf + 56) != 0) {
-            adc(buf);
+            CryptoBufFlush(buf);
         }
         return 0;
     }
@@ -1898,18 +1898,18 @@ internal partial class Module1 {
         int index = 0;
         if (0 < CRYPTO_num_locks()) {
             do {
-                CloseHandle(*(void**)(index * 4 + (nint)rn));
+                CloseHandle(*(void**)(index * 4 + (nint)lockmutexes));
                 index = index + 1;
             } while (index < CRYPTO_num_locks());
         }
-        CRYPTO_free((void*)rn);
+        CRYPTO_free((void*)lockmutexes);
     }
 
     internal static unsafe void LockingCallback(int mode, int type, sbyte* @file, int line) {
         if ((mode & 1) != 0) {
-            WaitForSingleObject(*(void**)(type * 4 + (nint)rn), uint.MaxValue);
+            WaitForSingleObject(*(void**)(type * 4 + (nint)lockmutexes), uint.MaxValue);
         } else {
-            ReleaseMutex(*(void**)(type * 4 + (nint)rn));
+            ReleaseMutex(*(void**)(type * 4 + (nint)lockmutexes));
         }
     }
 

@@ -20,7 +20,7 @@ namespace GalveRio
                 LorvomexAPI* ptr3;
                 if (ptr != null)
                 {
-                    ptr3 = Module1.xk(ptr);
+                    ptr3 = Module1.LorvomexApiConstruct(ptr);
                     b = true;
                 }
                 else
@@ -48,7 +48,7 @@ namespace GalveRio
 			LorvomexAPI* ptr = this.obj;
 			if (ptr != null)
 			{
-				Module1.xm(ptr);
+				Module1.LorvomexApiDestroy(ptr);
 				Module1.delete((void*)ptr);
 				// Nulling the pointer makes a second Dispose call a no-op instead of a double
 				// delete.
