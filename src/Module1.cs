@@ -973,7 +973,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void StringDestroy(std.ap* str) {
-        yp(str, true, 0u);
+        StringTidy(str, true, 0u);
     }
 
     internal static unsafe void delete(void* block, void* place) {
@@ -985,7 +985,7 @@ internal partial class Module1 {
     internal static unsafe std.ap* StringConstruct(std.ap* str, sbyte* _Ptr) {
         *(int*)((nint)str + 16) = 0;
         *(int*)((nint)str + 20) = 0;
-        yp(str, false, 0u);
+        StringTidy(str, false, 0u);
         uint length;
         if (*_Ptr == 0) {
             length = 0u;
@@ -996,7 +996,7 @@ internal partial class Module1 {
             } while (*end != 0);
             length = (uint)(end - _Ptr);
         }
-        ym(str, _Ptr, length);
+        StringAssign(str, _Ptr, length);
         return str;
     }
 
@@ -1036,7 +1036,7 @@ internal partial class Module1 {
         } else {
             data = (sbyte*)_Right;
         }
-        return aad(str, data, _Off, length);
+        return StringFind(str, data, _Off, length);
     }
 
     internal static unsafe std.ba* VectorBegin(std.bs* vector, std.ba* result) {
@@ -1386,7 +1386,7 @@ internal partial class Module1 {
         std.ap* current = _First;
         if (_First != _Last) {
             do {
-                yp(current, true, 0u);
+                StringTidy(current, true, 0u);
                 current = (std.ap*)((nint)current + 24);
             } while (current != _Last);
         }
@@ -1465,8 +1465,8 @@ internal partial class Module1 {
     internal static unsafe std.ap* StringConstruct(std.ap* str, std.ba _First, std.ba _Last) {
         *(int*)((nint)str + 16) = 0;
         *(int*)((nint)str + 20) = 0;
-        yp(str, false, 0u);
-        adw(str, _First, _Last, default(std.forward_iterator_tag));
+        StringTidy(str, false, 0u);
+        StringAssignRange(str, _First, _Last, default(std.forward_iterator_tag));
         return str;
     }
 
@@ -1482,8 +1482,8 @@ internal partial class Module1 {
             if (_Ptr != null) {
                 *(int*)((nint)_Ptr + 16) = 0;
                 *(int*)((nint)_Ptr + 20) = 0;
-                yp(_Ptr, false, 0u);
-                ym(_Ptr, _Val, 0u, uint.MaxValue);
+                StringTidy(_Ptr, false, 0u);
+                StringAssign(_Ptr, _Val, 0u, uint.MaxValue);
             }
             done = true;
         } finally {
@@ -1530,7 +1530,7 @@ internal partial class Module1 {
         } else {
             data = (sbyte*)_Right;
         }
-        return aev(str, 0u, (uint)(*(int*)((nint)str + 16)), data, length);
+        return StringCompare(str, 0u, (uint)(*(int*)((nint)str + 16)), data, length);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -1542,7 +1542,7 @@ internal partial class Module1 {
         } else {
             data = (sbyte*)_Right;
         }
-        return aev(_Left, 0u, (uint)(*(int*)((nint)_Left + 16)), data, length) < 0;
+        return StringCompare(_Left, 0u, (uint)(*(int*)((nint)_Left + 16)), data, length) < 0;
     }
 
     internal static unsafe void SentryDestroy(std.bq.sentry* sentry) {
@@ -1648,20 +1648,20 @@ internal partial class Module1 {
             } while (*end != 0);
             length = (uint)(end - _Ptr);
         }
-        return aev(str, 0u, (uint)(*(int*)((nint)str + 16)), _Ptr, length);
+        return StringCompare(str, 0u, (uint)(*(int*)((nint)str + 16)), _Ptr, length);
     }
 
     internal static unsafe std.bm* WstringConstruct(std.bm* str, std.bm* _Right) {
         *(int*)((nint)str + 16) = 0;
         *(int*)((nint)str + 20) = 0;
-        ais(str, false, 0u);
-        age(str, _Right, 0u, uint.MaxValue);
+        WstringTidy(str, false, 0u);
+        WstringAssign(str, _Right, 0u, uint.MaxValue);
         return str;
     }
 
     internal static unsafe std.bm* WstringAssign(std.bm* str, std.bm* _Right) {
         if (str != _Right) {
-            age(str, _Right, 0u, uint.MaxValue);
+            WstringAssign(str, _Right, 0u, uint.MaxValue);
         }
         return str;
     }
@@ -1788,12 +1788,12 @@ internal partial class Module1 {
         }
         *(int*)((nint)str + 16) = *(int*)((nint)_Right + 16);
         *(int*)((nint)str + 20) = *(int*)((nint)_Right + 20);
-        yp(_Right, false, 0u);
+        StringTidy(_Right, false, 0u);
     }
 
     internal static unsafe std.ap* StringMoveAssign(std.ap* str, std.ap* _Right) {
         if (str != _Right) {
-            yp(str, true, 0u);
+            StringTidy(str, true, 0u);
             StringAssignRv(str, _Right);
         }
         return str;
@@ -1802,14 +1802,14 @@ internal partial class Module1 {
     internal static unsafe std.ap* StringConstruct(std.ap* str, std.ap* _Right) {
         *(int*)((nint)str + 16) = 0;
         *(int*)((nint)str + 20) = 0;
-        yp(str, false, 0u);
-        ym(str, _Right, 0u, uint.MaxValue);
+        StringTidy(str, false, 0u);
+        StringAssign(str, _Right, 0u, uint.MaxValue);
         return str;
     }
 
     internal static unsafe std.ap* StringAssign(std.ap* str, std.ap* _Right) {
         if (str != _Right) {
-            ym(str, _Right, 0u, uint.MaxValue);
+            StringAssign(str, _Right, 0u, uint.MaxValue);
         }
         return str;
     }
@@ -1858,32 +1858,32 @@ internal partial class Module1 {
         }
         *(int*)((nint)str + 16) = *(int*)((nint)_Right + 16);
         *(int*)((nint)str + 20) = *(int*)((nint)_Right + 20);
-        ais(_Right, false, 0u);
+        WstringTidy(_Right, false, 0u);
     }
 
     internal static unsafe std.bm* WstringMoveAssign(std.bm* str, std.bm* _Right) {
         if (str != _Right) {
-            ais(str, true, 0u);
+            WstringTidy(str, true, 0u);
             WstringAssignRv(str, _Right);
         }
         return str;
     }
 
     internal static unsafe void WstringDestroy(std.bm* str) {
-        ais(str, true, 0u);
+        WstringTidy(str, true, 0u);
     }
 
     internal static unsafe std.bm* WstringConstruct(std.bm* str) {
         *(int*)((nint)str + 16) = 0;
         *(int*)((nint)str + 20) = 0;
-        ais(str, false, 0u);
+        WstringTidy(str, false, 0u);
         return str;
     }
 
     internal static unsafe std.ap* StringConstruct(std.ap* str) {
         *(int*)((nint)str + 16) = 0;
         *(int*)((nint)str + 20) = 0;
-        yp(str, false, 0u);
+        StringTidy(str, false, 0u);
         return str;
     }
 
@@ -1914,7 +1914,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void PairDestroy(std.et* pair) {
-        yp((std.ap*)((nint)pair + 4), true, 0u);
+        StringTidy((std.ap*)((nint)pair + 4), true, 0u);
     }
 
     internal static unsafe void VectorSwap(std.bs* vector, std.bs* _Right) {
@@ -2145,7 +2145,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void JsonItemDestroy(jsonitem* item) {
-        yp((std.ap*)((nint)item + 8), true, 0u);
+        StringTidy((std.ap*)((nint)item + 8), true, 0u);
     }
 
     internal static unsafe jsonitem* JsonItemAssign(jsonitem* item, jsonitem* other) {
@@ -2166,7 +2166,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void JsonNumberDestroy(json_number* item) {
-        yp((std.ap*)((nint)item + 8), true, 0u);
+        StringTidy((std.ap*)((nint)item + 8), true, 0u);
     }
 
     internal static unsafe json_number* JsonNumberAssign(json_number* item, json_number* other) {
@@ -2244,7 +2244,7 @@ internal partial class Module1 {
     internal static unsafe std.bm* WstringConstruct(std.bm* str, char* _Ptr) {
         *(int*)((nint)str + 16) = 0;
         *(int*)((nint)str + 20) = 0;
-        ais(str, false, 0u);
+        WstringTidy(str, false, 0u);
         uint length;
         if (*(ushort*)_Ptr == 0) {
             length = 0u;
@@ -2255,7 +2255,7 @@ internal partial class Module1 {
             } while (*(short*)end != 0);
             length = (uint)(end - _Ptr);
         }
-        age(str, _Ptr, length);
+        WstringAssign(str, _Ptr, length);
         return str;
     }
 
@@ -2606,7 +2606,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void* JsonItemDeletingDestroy(jsonitem* item, uint flags) {
-        yp((std.ap*)((nint)item + 8), true, 0u);
+        StringTidy((std.ap*)((nint)item + 8), true, 0u);
         if ((flags & 1u) != 0u) {
             delete((void*)item);
         }
@@ -2616,7 +2616,7 @@ internal partial class Module1 {
     internal static unsafe void RefCountDestroy(std.gd* counter) {
         jsonitem* item = *(jsonitem**)((nint)counter + 12);
         if (item != null) {
-            yp((std.ap*)((nint)item + 8), true, 0u);
+            StringTidy((std.ap*)((nint)item + 8), true, 0u);
             delete((void*)item);
         }
     }
@@ -2665,7 +2665,7 @@ internal partial class Module1 {
             }
             *(short*)(data + _Newsize) = 0;
         } else {
-            aqo(str, _Newsize - size, _Ch);
+            WstringAppend(str, _Newsize - size, _Ch);
         }
     }
 

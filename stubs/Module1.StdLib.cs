@@ -9,7 +9,7 @@ internal partial class Module1 {
     // The initial conversion state that FilebufInit copies.
     internal static int lz;
 
-    internal static unsafe void yp(std.ap* str, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Built, uint _Newsize) {
+    internal static unsafe void StringTidy(std.ap* str, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Built, uint _Newsize) {
         if (_Built && 16u <= (uint)(*(int*)((nint)str + 20))) {
             sbyte* block = *(sbyte**)str;
             if (_Newsize != 0u) {
@@ -22,7 +22,7 @@ internal partial class Module1 {
         *(sbyte*)((nint)str + (nint)_Newsize) = 0;
     }
 
-    internal static unsafe void ais(std.bm* str, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Built, uint _Newsize) {
+    internal static unsafe void WstringTidy(std.bm* str, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Built, uint _Newsize) {
         if (_Built && 8u <= (uint)(*(int*)((nint)str + 20))) {
             char* block = *(char**)str;
             if (_Newsize != 0u) {
@@ -35,7 +35,7 @@ internal partial class Module1 {
         *(char*)((nint)str + (nint)(_Newsize << 1)) = '\0';
     }
 
-    internal static unsafe std.ap* ym(std.ap* str, sbyte* _Ptr, uint _Count) {
+    internal static unsafe std.ap* StringAssign(std.ap* str, sbyte* _Ptr, uint _Count) {
         sbyte* data;
         if ((uint)(*(int*)((nint)str + 20)) < _Count) {
             data = (sbyte*)@new(_Count + 1u);
@@ -43,7 +43,7 @@ internal partial class Module1 {
                 ThrowBadAlloc();
             }
             memmove((void*)data, (void*)_Ptr, _Count);
-            yp(str, true, 0u);
+            StringTidy(str, true, 0u);
             *(sbyte**)str = data;
             *(int*)((nint)str + 20) = (int)_Count;
         } else {
@@ -59,7 +59,7 @@ internal partial class Module1 {
         return str;
     }
 
-    internal static unsafe std.ap* ym(std.ap* str, std.ap* _Right, uint _Roff, uint _Count) {
+    internal static unsafe std.ap* StringAssign(std.ap* str, std.ap* _Right, uint _Roff, uint _Count) {
         uint size = (uint)(*(int*)((nint)_Right + 16));
         if (size < _Roff) {
             ThrowOutOfRange((sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi("invalid string position"));
@@ -73,10 +73,10 @@ internal partial class Module1 {
         } else {
             data = (sbyte*)_Right;
         }
-        return ym(str, data + _Roff, _Count);
+        return StringAssign(str, data + _Roff, _Count);
     }
 
-    internal static unsafe std.bm* age(std.bm* str, char* _Ptr, uint _Count) {
+    internal static unsafe std.bm* WstringAssign(std.bm* str, char* _Ptr, uint _Count) {
         char* data;
         if ((uint)(*(int*)((nint)str + 20)) < _Count) {
             data = (char*)@new((_Count + 1u) << 1);
@@ -84,7 +84,7 @@ internal partial class Module1 {
                 ThrowBadAlloc();
             }
             memmove((void*)data, (void*)_Ptr, _Count << 1);
-            ais(str, true, 0u);
+            WstringTidy(str, true, 0u);
             *(char**)str = data;
             *(int*)((nint)str + 20) = (int)_Count;
         } else {
@@ -100,7 +100,7 @@ internal partial class Module1 {
         return str;
     }
 
-    internal static unsafe std.bm* age(std.bm* str, std.bm* _Right, uint _Roff, uint _Count) {
+    internal static unsafe std.bm* WstringAssign(std.bm* str, std.bm* _Right, uint _Roff, uint _Count) {
         uint size = (uint)(*(int*)((nint)_Right + 16));
         if (size < _Roff) {
             ThrowOutOfRange((sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi("invalid string position"));
@@ -114,10 +114,10 @@ internal partial class Module1 {
         } else {
             data = (char*)_Right;
         }
-        return age(str, data + _Roff, _Count);
+        return WstringAssign(str, data + _Roff, _Count);
     }
 
-    internal static unsafe std.bm* aqo(std.bm* str, uint _Count, char _Ch) {
+    internal static unsafe std.bm* WstringAppend(std.bm* str, uint _Count, char _Ch) {
         uint size = (uint)(*(int*)((nint)str + 16));
         uint newSize = size + _Count;
         char* data;
@@ -132,7 +132,7 @@ internal partial class Module1 {
                 ThrowBadAlloc();
             }
             memmove((void*)block, (void*)data, size << 1);
-            ais(str, true, 0u);
+            WstringTidy(str, true, 0u);
             *(char**)str = block;
             *(int*)((nint)str + 20) = (int)newSize;
             data = block;
@@ -145,11 +145,11 @@ internal partial class Module1 {
         return str;
     }
 
-    internal static unsafe std.ap* adw(std.ap* str, std.ba _First, std.ba _Last, std.forward_iterator_tag tag) {
-        return ym(str, _First._Ptr, (uint)(_Last._Ptr - _First._Ptr));
+    internal static unsafe std.ap* StringAssignRange(std.ap* str, std.ba _First, std.ba _Last, std.forward_iterator_tag tag) {
+        return StringAssign(str, _First._Ptr, (uint)(_Last._Ptr - _First._Ptr));
     }
 
-    internal static unsafe uint aad(std.ap* str, sbyte* _Ptr, uint _Off, uint _Count) {
+    internal static unsafe uint StringFind(std.ap* str, sbyte* _Ptr, uint _Off, uint _Count) {
         uint size = (uint)(*(int*)((nint)str + 16));
         if (_Off > size || _Count > size - _Off) {
             return uint.MaxValue;
@@ -172,7 +172,7 @@ internal partial class Module1 {
         return uint.MaxValue;
     }
 
-    internal static unsafe int aev(std.ap* str, uint _Off, uint _N0, sbyte* _Ptr, uint _Count) {
+    internal static unsafe int StringCompare(std.ap* str, uint _Off, uint _N0, sbyte* _Ptr, uint _Count) {
         uint size = (uint)(*(int*)((nint)str + 16));
         if (size - _Off < _N0) {
             _N0 = size - _Off;
