@@ -1052,7 +1052,7 @@ internal partial class Module1 {
     internal static unsafe std.bk* MapConstruct(std.bk* map) {
         *(int*)map = 0;
         *(int*)((nint)map + 4) = 0;
-        *(void**)map = ahg((std.eh*)map);
+        *(void**)map = AllocateHead((std.eh*)map);
         return map;
     }
 
@@ -1215,7 +1215,7 @@ internal partial class Module1 {
     internal static unsafe std.ci* MapConstruct(std.ci* map, std.cj* _Parg, std.ch* _Al) {
         *(int*)map = 0;
         *(int*)((nint)map + 4) = 0;
-        *(void**)map = ahg((std.eh*)map);
+        *(void**)map = AllocateHead((std.eh*)map);
         return map;
     }
 
@@ -1471,7 +1471,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void TreeFreeNode(std.ci* tree, std.cg* _Newnode) {
-        ahx((std.bv*)((nint)_Newnode + 16), 0u);
+        PairDestroy((std.bv*)((nint)_Newnode + 16), 0u);
         delete((void*)_Newnode);
     }
 
@@ -1692,7 +1692,7 @@ internal partial class Module1 {
             do {
                 TreeErase(tree, *(std.cg**)((nint)node + 8));
                 node = *(std.cg**)node;
-                ahx((std.bv*)((nint)_Rootnode + 16), 0u);
+                PairDestroy((std.bv*)((nint)_Rootnode + 16), 0u);
                 delete((void*)_Rootnode);
                 _Rootnode = node;
             } while (*(sbyte*)((nint)node + 13) == 0);
@@ -1707,7 +1707,7 @@ internal partial class Module1 {
     internal static unsafe std.eh* MapConstruct(std.eh* tree, std.ch* allocator) {
         *(int*)tree = 0;
         *(int*)((nint)tree + 4) = 0;
-        *(void**)tree = ahg(tree);
+        *(void**)tree = AllocateHead(tree);
         return tree;
     }
 
@@ -1743,7 +1743,7 @@ internal partial class Module1 {
             do {
                 TreeErase(tree, *(std.cg**)((nint)node + 8));
                 node = *(std.cg**)node;
-                ahx((std.bv*)((nint)_Rootnode + 16), 0u);
+                PairDestroy((std.bv*)((nint)_Rootnode + 16), 0u);
                 delete((void*)_Rootnode);
                 _Rootnode = node;
             } while (*(sbyte*)((nint)node + 13) == 0);
@@ -1988,25 +1988,25 @@ internal partial class Module1 {
     internal static unsafe std.bt* MapConstruct(std.bt* map, std.cj* _Parg, std.ch* _Al) {
         *(int*)map = 0;
         *(int*)((nint)map + 4) = 0;
-        *(void**)map = ahg((std.eh*)map);
+        *(void**)map = AllocateHead((std.eh*)map);
         return map;
     }
 
     internal static unsafe std.cz* TreeInsert(std.bt* tree, std.cz* result, std.es* _Val) {
-        std.cg* node = akr((std.cw*)tree, _Val);
-        aks(tree, result, false, (std.bv*)((nint)node + 16), node);
+        std.cg* node = TreeConstructNode((std.cw*)tree, _Val);
+        TreeInsertNode(tree, result, false, (std.bv*)((nint)node + 16), node);
         return result;
     }
 
     internal static unsafe std.cz* TreeInsert(std.bt* tree, std.cz* result, std.et* _Val) {
-        std.cg* node = akt((std.cw*)tree, _Val);
-        aks(tree, result, false, (std.bv*)((nint)node + 16), node);
+        std.cg* node = TreeConstructNode((std.cw*)tree, _Val);
+        TreeInsertNode(tree, result, false, (std.bv*)((nint)node + 16), node);
         return result;
     }
 
     internal static unsafe std.cz* TreeInsert(std.bt* tree, std.cz* result, std.ey* _Val) {
-        std.cg* node = aku((std.cw*)tree, _Val);
-        aks(tree, result, false, (std.bv*)((nint)node + 16), node);
+        std.cg* node = TreeConstructNode((std.cw*)tree, _Val);
+        TreeInsertNode(tree, result, false, (std.bv*)((nint)node + 16), node);
         return result;
     }
 
@@ -2188,7 +2188,7 @@ internal partial class Module1 {
     internal static unsafe json_object* JsonObjectAssign(json_object* item, json_object* other) {
         *(int*)((nint)item + 4) = *(int*)((nint)other + 4);
         StringAssign((std.ap*)((nint)item + 8), (std.ap*)((nint)other + 8));
-        amy((std.fd*)((nint)item + 32), (std.fd*)((nint)other + 32));
+        MapAssign((std.fd*)((nint)item + 32), (std.fd*)((nint)other + 32));
         return item;
     }
 
@@ -2218,8 +2218,8 @@ internal partial class Module1 {
     internal static unsafe HttpsClient.bc* RequestAssign(HttpsClient.bc* request, HttpsClient.bc* other) {
         StringAssign((std.ap*)request, (std.ap*)other);
         StringAssign((std.ap*)((nint)request + 24), (std.ap*)((nint)other + 24));
-        ang((std.bt*)((nint)request + 48), (std.bt*)((nint)other + 48));
-        anh((std.ci*)((nint)request + 56), (std.ci*)((nint)other + 56));
+        MapAssign((std.bt*)((nint)request + 48), (std.bt*)((nint)other + 48));
+        MapAssign((std.ci*)((nint)request + 56), (std.ci*)((nint)other + 56));
         amv((std.bs*)((nint)request + 64), (std.bs*)((nint)other + 64));
         return request;
     }
@@ -2228,7 +2228,7 @@ internal partial class Module1 {
         StringAssign((std.ap*)response, (std.ap*)other);
         *(int*)((nint)response + 24) = *(int*)((nint)other + 24);
         StringAssign((std.ap*)((nint)response + 28), (std.ap*)((nint)other + 28));
-        ang((std.bt*)((nint)response + 52), (std.bt*)((nint)other + 52));
+        MapAssign((std.bt*)((nint)response + 52), (std.bt*)((nint)other + 52));
         amv((std.bs*)((nint)response + 60), (std.bs*)((nint)other + 60));
         return response;
     }
@@ -2262,7 +2262,7 @@ internal partial class Module1 {
     internal static unsafe std.fb* MapConstruct(std.fb* map) {
         *(int*)map = 0;
         *(int*)((nint)map + 4) = 0;
-        *(void**)map = anp((std.fj*)map);
+        *(void**)map = AllocateHead((std.fj*)map);
         return map;
     }
 
@@ -2286,7 +2286,7 @@ internal partial class Module1 {
             do {
                 TreeErase(tree, *(std.fi**)((nint)node + 8));
                 node = *(std.fi**)node;
-                aon((std.fm*)((nint)_Rootnode + 16));
+                PairDestroy((std.fm*)((nint)_Rootnode + 16));
                 delete((void*)_Rootnode);
                 _Rootnode = node;
             } while (*(sbyte*)((nint)node + 13) == 0);
@@ -2334,7 +2334,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void TreeFreeNode(std.fd* tree, std.fi* _Newnode) {
-        aon((std.fm*)((nint)_Newnode + 16));
+        PairDestroy((std.fm*)((nint)_Newnode + 16));
         delete((void*)_Newnode);
     }
 

@@ -193,7 +193,7 @@ internal partial class Module1 {
         return _N0 < _Count ? -1 : (_N0 == _Count ? 0 : 1);
     }
 
-    internal static unsafe std.cg* ahg(std.eh* tree) {
+    internal static unsafe std.cg* AllocateHead(std.eh* tree) {
         std.cg* node = AllocateNodes(1u, (std.cg*)null);
         // Left, right, colour and isnil first, parent last: a 64-bit pointer written at +N also
         // covers +N+4..+N+7, and the parent (+4) is the root that the tree's callers read.
@@ -205,7 +205,7 @@ internal partial class Module1 {
         return node;
     }
 
-    internal static unsafe std.fi* anp(std.fj* tree) {
+    internal static unsafe std.fi* AllocateHead(std.fj* tree) {
         std.fi* node = AllocateNodes(1u, (std.fi*)null);
         *(std.fi**)node = node;
         *(std.fi**)((nint)node + 8) = node;
@@ -215,7 +215,7 @@ internal partial class Module1 {
         return node;
     }
 
-    internal static unsafe std.cg* akr(std.cw* tree, std.es* _Val) {
+    internal static unsafe std.cg* TreeConstructNode(std.cw* tree, std.es* _Val) {
         std.cg* node = AllocateNodes(1u, (std.cg*)null);
         StringConstruct((std.ap*)((nint)node + 16), (std.ap*)_Val);
         StringConstruct((std.ap*)((nint)node + 40), (std.ap*)((nint)_Val + 24));
@@ -228,7 +228,7 @@ internal partial class Module1 {
         return node;
     }
 
-    internal static unsafe std.cg* akt(std.cw* tree, std.et* _Val) {
+    internal static unsafe std.cg* TreeConstructNode(std.cw* tree, std.et* _Val) {
         std.cg* node = AllocateNodes(1u, (std.cg*)null);
         StringConstruct((std.ap*)((nint)node + 16), *(sbyte**)_Val);
         StringConstruct((std.ap*)((nint)node + 40), (std.ap*)((nint)_Val + 4));
@@ -241,11 +241,11 @@ internal partial class Module1 {
         return node;
     }
 
-    internal static unsafe std.cg* aku(std.cw* tree, std.ey* _Val) {
-        return akr(tree, (std.es*)_Val);
+    internal static unsafe std.cg* TreeConstructNode(std.cw* tree, std.ey* _Val) {
+        return TreeConstructNode(tree, (std.es*)_Val);
     }
 
-    internal static unsafe std.cz* aks(std.bt* tree, std.cz* result, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Leftish, std.bv* _Val, std.cg* _Newnode) {
+    internal static unsafe std.cz* TreeInsertNode(std.bt* tree, std.cz* result, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Leftish, std.bv* _Val, std.cg* _Newnode) {
         std.cg* head = *(std.cg**)tree;
         std.cg* parent = head;
         std.cg* below = null;
@@ -338,17 +338,17 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void ahx(std.bv* pair, uint flags) {
+    internal static unsafe void PairDestroy(std.bv* pair, uint flags) {
         StringDestroy((std.ap*)pair);
         StringDestroy((std.ap*)((nint)pair + 24));
     }
 
-    internal static unsafe void aon(std.fm* pair) {
+    internal static unsafe void PairDestroy(std.fm* pair) {
         StringDestroy((std.ap*)pair);
         SharedPtrDestroy((std.ej*)((nint)pair + 24));
     }
 
-    internal static unsafe std.bt* ang(std.bt* map, std.bt* _Right) {
+    internal static unsafe std.bt* MapAssign(std.bt* map, std.bt* _Right) {
         if (map != _Right) {
             TreeErase(map, *(std.cg**)((nint)(*(std.cg**)map) + 4));
             DeallocateHead((std.ei*)map);
@@ -367,11 +367,11 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe std.ci* anh(std.ci* map, std.ci* _Right) {
-        return (std.ci*)ang((std.bt*)map, (std.bt*)_Right);
+    internal static unsafe std.ci* MapAssign(std.ci* map, std.ci* _Right) {
+        return (std.ci*)MapAssign((std.bt*)map, (std.bt*)_Right);
     }
 
-    internal static unsafe std.fd* amy(std.fd* map, std.fd* _Right) {
+    internal static unsafe std.fd* MapAssign(std.fd* map, std.fd* _Right) {
         if (map != _Right) {
             TreeErase(map, *(std.fi**)((nint)(*(std.fi**)map) + 4));
             DeallocateHead((std.ff*)map);
@@ -395,7 +395,7 @@ internal partial class Module1 {
                 *(sbyte*)((nint)copy + 12) = 0;
                 *(sbyte*)((nint)copy + 13) = 0;
                 *(std.fi**)((nint)copy + 4) = head;
-                aks((std.bt*)map, result, false, (std.bv*)((nint)copy + 16), (std.cg*)copy);
+                TreeInsertNode((std.bt*)map, result, false, (std.bv*)((nint)copy + 16), (std.cg*)copy);
                 Copy(map, *(std.fi**)((nint)node + 8), result);
             }
         }
