@@ -1136,7 +1136,7 @@ internal partial class Module1 {
         if ((nuint)(nint)_Val < last && (uint)(*(int*)vector) <= (nuint)(nint)_Val) {
             nint index = (nint)_Val - *(int*)vector >> 2;
             if ((int)last == *(int*)((nint)vector + 8)) {
-                acc(vector, 1u);
+                VectorReserve(vector, 1u);
             }
             void** source = (void**)(index * 4 + *(int*)vector);
             void** target = *(void***)((nint)vector + 4);
@@ -1155,7 +1155,7 @@ internal partial class Module1 {
             *(int*)((nint)vector + 4) = *(int*)((nint)vector + 4) + 4;
         } else {
             if ((int)last == *(int*)((nint)vector + 8)) {
-                acc(vector, 1u);
+                VectorReserve(vector, 1u);
             }
             void** target = *(void***)((nint)vector + 4);
             if (target != null) {
@@ -1403,13 +1403,13 @@ internal partial class Module1 {
         if (*(int*)((nint)salt + 4) - *(int*)salt != 8) {
             byte[] freshSalt = new byte[8];
             new System.Security.Cryptography.RNGCryptoServiceProvider().GetBytes(freshSalt);
-            ack(salt, 8u);
+            VectorResize(salt, 8u);
             System.IntPtr target = new System.IntPtr(*(int*)salt);
             System.Runtime.InteropServices.Marshal.Copy(freshSalt, 0, target, 8);
             derive = new System.Security.Cryptography.Rfc2898DeriveBytes("password", freshSalt);
         } else {
             byte[] storedSalt = new byte[8];
-            ack(salt, 8u);
+            VectorResize(salt, 8u);
             System.Runtime.InteropServices.Marshal.Copy(new System.IntPtr(*(int*)salt), storedSalt, 0, 8);
             derive = new System.Security.Cryptography.Rfc2898DeriveBytes("password", storedSalt);
         }
@@ -1824,14 +1824,14 @@ internal partial class Module1 {
     internal static unsafe void SharedPtrDestroy(std.ej* pointer) {
         std._Ref_count_base* counter = *(std._Ref_count_base**)((nint)pointer + 4);
         if (counter != null) {
-            aik(counter);
+            RefCountRelease(counter);
         }
     }
 
     internal static unsafe void SharedPtrDestroy(std.bl* pointer) {
         std._Ref_count_base* counter = *(std._Ref_count_base**)((nint)pointer + 4);
         if (counter != null) {
-            aik(counter);
+            RefCountRelease(counter);
         }
     }
 
@@ -2199,7 +2199,7 @@ internal partial class Module1 {
     internal static unsafe json_array* JsonArrayAssign(json_array* item, json_array* other) {
         *(int*)((nint)item + 4) = *(int*)((nint)other + 4);
         StringAssign((std.ap*)((nint)item + 8), (std.ap*)((nint)other + 8));
-        amt((std.fe*)((nint)item + 32), (std.fe*)((nint)other + 32));
+        VectorAssign((std.fe*)((nint)item + 32), (std.fe*)((nint)other + 32));
         return item;
     }
 
@@ -2209,7 +2209,7 @@ internal partial class Module1 {
         *(int*)((nint)client + 8) = *(int*)((nint)other + 8);
         *(int*)((nint)client + 12) = *(int*)((nint)other + 12);
         *(int*)((nint)client + 16) = *(int*)((nint)other + 16);
-        amv((std.bs*)((nint)client + 20), (std.bs*)((nint)other + 20));
+        VectorAssign((std.bs*)((nint)client + 20), (std.bs*)((nint)other + 20));
         RequestAssign((HttpsClient.bc*)((nint)client + 32), (HttpsClient.bc*)((nint)other + 32));
         ResponseAssign((HttpsClient.bd*)((nint)client + 108), (HttpsClient.bd*)((nint)other + 108));
         return client;
@@ -2220,7 +2220,7 @@ internal partial class Module1 {
         StringAssign((std.ap*)((nint)request + 24), (std.ap*)((nint)other + 24));
         MapAssign((std.bt*)((nint)request + 48), (std.bt*)((nint)other + 48));
         MapAssign((std.ci*)((nint)request + 56), (std.ci*)((nint)other + 56));
-        amv((std.bs*)((nint)request + 64), (std.bs*)((nint)other + 64));
+        VectorAssign((std.bs*)((nint)request + 64), (std.bs*)((nint)other + 64));
         return request;
     }
 
@@ -2229,7 +2229,7 @@ internal partial class Module1 {
         *(int*)((nint)response + 24) = *(int*)((nint)other + 24);
         StringAssign((std.ap*)((nint)response + 28), (std.ap*)((nint)other + 28));
         MapAssign((std.bt*)((nint)response + 52), (std.bt*)((nint)other + 52));
-        amv((std.bs*)((nint)response + 60), (std.bs*)((nint)other + 60));
+        VectorAssign((std.bs*)((nint)response + 60), (std.bs*)((nint)other + 60));
         return response;
     }
 
@@ -2308,7 +2308,7 @@ internal partial class Module1 {
             std._Ref_count_base** counter = (std._Ref_count_base**)((nint)_First + 4);
             do {
                 if (*counter != null) {
-                    aik(*counter);
+                    RefCountRelease(*counter);
                 }
                 counter = (std._Ref_count_base**)((nint)counter + 8);
             } while ((nint)counter - 4 != (nint)_Last);
@@ -2330,7 +2330,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.bl* UninitializedMove(std.bl* _First, std.bl* _Last, std.bl* _Dest, std.fo* _Al) {
-        return aop(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
+        return UninitializedCopy(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static unsafe void TreeFreeNode(std.fd* tree, std.fi* _Newnode) {
@@ -2339,7 +2339,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.bl* UninitializedCopy(std.bl* _First, std.bl* _Last, std.bl* _Dest, std.fo* _Al) {
-        return aop(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
+        return UninitializedCopy(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static unsafe sbyte* CopyScalar(sbyte* _First, sbyte* _Last, sbyte* _Dest, std.aq* _Al) {
@@ -2486,7 +2486,7 @@ internal partial class Module1 {
         if ((nuint)(nint)_Val < last && (uint)(*(int*)vector) <= (nuint)(nint)_Val) {
             nint index = (nint)_Val - *(int*)vector >> 3;
             if ((int)last == *(int*)((nint)vector + 8)) {
-                apr(vector, 1u);
+                VectorReserve(vector, 1u);
             }
             std.bl* source = (std.bl*)(index * 8 + *(int*)vector);
             std.bl* target = *(std.bl**)((nint)vector + 4);
@@ -2496,7 +2496,7 @@ internal partial class Module1 {
                 if (target != null) {
                     *(int*)target = 0;
                     *(int*)((nint)target + 4) = 0;
-                    aij((std.ej*)target, (std.ej*)source);
+                    SharedPtrCopyConstruct((std.ej*)target, (std.ej*)source);
                 }
                 done = true;
             } finally {
@@ -2507,13 +2507,13 @@ internal partial class Module1 {
             *(int*)((nint)vector + 4) = *(int*)((nint)vector + 4) + 8;
         } else {
             if ((int)last == *(int*)((nint)vector + 8)) {
-                apr(vector, 1u);
+                VectorReserve(vector, 1u);
             }
             std.bl* target = *(std.bl**)((nint)vector + 4);
             if (target != null) {
                 *(int*)target = 0;
                 *(int*)((nint)target + 4) = 0;
-                aij((std.ej*)target, (std.ej*)_Val);
+                SharedPtrCopyConstruct((std.ej*)target, (std.ej*)_Val);
             }
             *(int*)((nint)vector + 4) = *(int*)((nint)vector + 4) + 8;
         }

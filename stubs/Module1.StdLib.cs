@@ -388,7 +388,7 @@ internal partial class Module1 {
                 StringConstruct((std.ap*)((nint)copy + 16), (std.ap*)((nint)node + 16));
                 *(int*)((nint)copy + 40) = 0;
                 *(int*)((nint)copy + 44) = 0;
-                aij((std.ej*)((nint)copy + 40), (std.ej*)((nint)node + 40));
+                SharedPtrCopyConstruct((std.ej*)((nint)copy + 40), (std.ej*)((nint)node + 40));
                 std.fi* head = *(std.fi**)map;
                 *(std.fi**)copy = head;
                 *(std.fi**)((nint)copy + 8) = head;
@@ -401,32 +401,32 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe std.bs* amv(std.bs* vector, std.bs* _Right) {
+    internal static unsafe std.bs* VectorAssign(std.bs* vector, std.bs* _Right) {
         if (vector != _Right) {
             sbyte* source = *(sbyte**)_Right;
             uint count = (uint)(*(sbyte**)((nint)_Right + 4) - source);
             *(sbyte**)((nint)vector + 4) = *(sbyte**)vector;
-            ack(vector, count);
+            VectorResize(vector, count);
             memmove(*(void**)vector, (void*)source, count);
         }
         return vector;
     }
 
-    internal static unsafe std.fe* amt(std.fe* vector, std.fe* _Right) {
+    internal static unsafe std.fe* VectorAssign(std.fe* vector, std.fe* _Right) {
         if (vector != _Right) {
             std.bl* first = *(std.bl**)vector;
             DestroySharedRange(first, *(std.bl**)((nint)vector + 4), null);
             *(std.bl**)((nint)vector + 4) = first;
             std.bl* source = *(std.bl**)_Right;
             std.bl* sourceEnd = *(std.bl**)((nint)_Right + 4);
-            apr(vector, (uint)(((nint)sourceEnd - (nint)source) >> 3));
+            VectorReserve(vector, (uint)(((nint)sourceEnd - (nint)source) >> 3));
             first = *(std.bl**)vector;
             *(std.bl**)((nint)vector + 4) = UninitializedCopy(source, sourceEnd, first, null);
         }
         return vector;
     }
 
-    internal static unsafe void ack(std.bs* vector, uint _Newsize) {
+    internal static unsafe void VectorResize(std.bs* vector, uint _Newsize) {
         sbyte* first = *(sbyte**)vector;
         uint size = (uint)(*(sbyte**)((nint)vector + 4) - first);
         if ((uint)(*(sbyte**)((nint)vector + 8) - first) < _Newsize) {
@@ -448,7 +448,7 @@ internal partial class Module1 {
         *(sbyte**)((nint)vector + 4) = first + _Newsize;
     }
 
-    internal static unsafe void acc(std.cb* vector, uint _Count) {
+    internal static unsafe void VectorReserve(std.cb* vector, uint _Count) {
         sbyte* first = *(sbyte**)vector;
         uint size = (uint)(*(sbyte**)((nint)vector + 4) - first) >> 2;
         uint capacity = (uint)(*(sbyte**)((nint)vector + 8) - first) >> 2;
@@ -471,13 +471,13 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe void apr(std.fe* vector, uint _Count) {
+    internal static unsafe void VectorReserve(std.fe* vector, uint _Count) {
         // A shared_ptr is two 4-byte slots; the storage doubles, so it stays a whole number of
         // them, and moving them bitwise changes no count.
-        acc((std.cb*)vector, _Count << 1);
+        VectorReserve((std.cb*)vector, _Count << 1);
     }
 
-    internal static unsafe void aij(std.ej* pointer, std.ej* _Other) {
+    internal static unsafe void SharedPtrCopyConstruct(std.ej* pointer, std.ej* _Other) {
         std._Ref_count_base* counter = *(std._Ref_count_base**)((nint)_Other + 4);
         if (counter != null) {
             System.Threading.Interlocked.Increment(ref *(int*)((nint)counter + 4));
@@ -486,7 +486,7 @@ internal partial class Module1 {
         *(std._Ref_count_base**)((nint)pointer + 4) = counter;
     }
 
-    internal static unsafe void aik(std._Ref_count_base* counter) {
+    internal static unsafe void RefCountRelease(std._Ref_count_base* counter) {
         if (System.Threading.Interlocked.Decrement(ref *(int*)((nint)counter + 4)) == 0) {
             RefCountDestroy((std.gd*)counter);
             if (System.Threading.Interlocked.Decrement(ref *(int*)((nint)counter + 8)) == 0) {
@@ -495,11 +495,11 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe std.bl* aop(std.bl* _First, std.bl* _Last, std.bl* _Dest, std.fo* _Al, std._Nonscalar_ptr_iterator_tag tag) {
+    internal static unsafe std.bl* UninitializedCopy(std.bl* _First, std.bl* _Last, std.bl* _Dest, std.fo* _Al, std._Nonscalar_ptr_iterator_tag tag) {
         while (_First != _Last) {
             *(int*)_Dest = 0;
             *(int*)((nint)_Dest + 4) = 0;
-            aij((std.ej*)_Dest, (std.ej*)_First);
+            SharedPtrCopyConstruct((std.ej*)_Dest, (std.ej*)_First);
             _First = (std.bl*)((nint)_First + 8);
             _Dest = (std.bl*)((nint)_Dest + 8);
         }
