@@ -1006,25 +1006,25 @@ internal partial class Module1 {
 
     internal static unsafe void DestroyVirtualBase(std.be* stream) {
         std.be* ios = (std.be*)((nint)stream + 112);
-        aan(ios);
+        StreamDestroy(ios);
         IosDestroy((std.cd*)ios);
     }
 
     internal static unsafe void DestroyVirtualBase(bf* stream) {
         bf* ios = (bf*)((nint)stream + 24);
-        abb(ios);
+        StreamDestroy(ios);
         IosDestroy((std.cd*)ios);
     }
 
     internal static unsafe void DestroyVirtualBase(std.bg* stream) {
         std.bg* ios = (std.bg*)((nint)stream + 96);
-        abd(ios);
+        StreamDestroy(ios);
         IosDestroy((std.cd*)ios);
     }
 
     internal static unsafe void DestroyVirtualBase(bh* stream) {
         bh* ios = (bh*)((nint)stream + 16);
-        abf(ios);
+        StreamDestroy(ios);
         IosDestroy((std.cd*)ios);
     }
 
@@ -1114,7 +1114,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void FilebufInitCvt(std.bw* buf, std.locale* _Loc) {
-        std.cc* cvt = ads(_Loc);
+        std.cc* cvt = UseCodecvtFacet(_Loc);
         if (AlwaysNoconv((std.codecvt_base*)cvt)) {
             *(int*)((nint)buf + 64) = 0;
         } else {
@@ -1230,7 +1230,7 @@ internal partial class Module1 {
             StreambufInit((std.bz*)buf, bufferBase, (sbyte**)_File, bufferCount, bufferBase, (sbyte**)_File, bufferCount);
         }
         *(_iobuf**)((nint)buf + 80) = _File;
-        *(int*)((nint)buf + 72) = lz;
+        *(int*)((nint)buf + 72) = initialcvtstate;
         *(int*)((nint)buf + 64) = 0;
     }
 
@@ -1546,7 +1546,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void SentryDestroy(std.bq.sentry* sentry) {
-        afa((std.bq._Sentry_base*)sentry);
+        SentryBaseDestroy((std.bq._Sentry_base*)sentry);
     }
 
     internal static unsafe uint VectorSize(std.bs* vector) {
@@ -1626,7 +1626,7 @@ internal partial class Module1 {
 
     internal static unsafe void DestroyVirtualBase(std.br* stream) {
         std.br* ios = (std.br*)((nint)stream + 104);
-        afz(ios);
+        StreamDestroy(ios);
         IosDestroy((std.cd*)ios);
     }
 
@@ -1889,7 +1889,7 @@ internal partial class Module1 {
 
     internal static unsafe void DestroyVirtualBase(std.er* stream) {
         std.er* ios = (std.er*)((nint)stream + 120);
-        ajz(ios);
+        StreamDestroy(ios);
         IosDestroy((std.cd*)ios);
     }
 
@@ -2349,7 +2349,7 @@ internal partial class Module1 {
 
     internal static unsafe void DestroyVirtualBase(std.ga* stream) {
         std.ga* ios = (std.ga*)((nint)stream + 104);
-        apf(ios);
+        StreamDestroy(ios);
         WiosDestroy((std.ce*)ios);
     }
 
@@ -2670,13 +2670,13 @@ internal partial class Module1 {
     }
 
     internal static unsafe void FacetTidy(std._Fac_tidy_reg_t* registration) {
-        if (xn != null) {
+        if (facethead != null) {
             do {
-                std._Fac_node* node = xn;
-                xn = *(std._Fac_node**)xn;
-                ase(node);
+                std._Fac_node* node = facethead;
+                facethead = *(std._Fac_node**)facethead;
+                FacNodeDestroy(node);
                 delete((void*)node);
-            } while (xn != null);
+            } while (facethead != null);
         }
     }
 
@@ -2686,7 +2686,7 @@ internal partial class Module1 {
         std._Fac_node* head;
         try {
             if (node != null) {
-                *(std._Fac_node**)node = xn;
+                *(std._Fac_node**)node = facethead;
                 *(std._Facet_base**)((nint)node + 4) = _This;
                 head = node;
             } else {
@@ -2698,6 +2698,6 @@ internal partial class Module1 {
                 delete((void*)node);
             }
         }
-        xn = head;
+        facethead = head;
     }
 }

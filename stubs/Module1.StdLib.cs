@@ -4,10 +4,10 @@
 // locale and facet internals, which hand on to the externs Module1.cs declares.
 internal partial class Module1 {
     // The head of the registered facet list (FacetRegister, FacetTidy).
-    internal static unsafe std._Fac_node* xn;
+    internal static unsafe std._Fac_node* facethead;
 
     // The initial conversion state that FilebufInit copies.
-    internal static int lz;
+    internal static int initialcvtstate;
 
     internal static unsafe void StringTidy(std.ap* str, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Built, uint _Newsize) {
         if (_Built && 16u <= (uint)(*(int*)((nint)str + 20))) {
@@ -508,45 +508,45 @@ internal partial class Module1 {
 
     // The stream destructors that DestroyVirtualBase runs on the stream whose ios part it
     // passes: plain stand-ins that hand on to the C++ library's own destructors.
-    internal static unsafe void aan(std.be* ios) {
+    internal static unsafe void StreamDestroy(std.be* ios) {
         IostreamDestroy((std.dv*)((nint)ios - 112));
     }
 
-    internal static unsafe void abb(bf* ios) {
+    internal static unsafe void StreamDestroy(bf* ios) {
         IostreamDestroy((std.dv*)((nint)ios - 24));
     }
 
-    internal static unsafe void abd(std.bg* ios) {
+    internal static unsafe void StreamDestroy(std.bg* ios) {
         OstreamDestroy((std.bn*)((nint)ios - 96));
     }
 
-    internal static unsafe void abf(bh* ios) {
+    internal static unsafe void StreamDestroy(bh* ios) {
         IstreamDestroy((std.bq*)((nint)ios - 16));
     }
 
-    internal static unsafe void afz(std.br* ios) {
+    internal static unsafe void StreamDestroy(std.br* ios) {
         IstreamDestroy((std.bq*)((nint)ios - 104));
     }
 
-    internal static unsafe void ajz(std.er* ios) {
+    internal static unsafe void StreamDestroy(std.er* ios) {
         OstreamDestroy((std.bn*)((nint)ios - 120));
     }
 
-    internal static unsafe void apf(std.ga* ios) {
+    internal static unsafe void StreamDestroy(std.ga* ios) {
         WiostreamDestroy((std.fc*)((nint)ios - 104));
     }
 
     // Stand-in: the stand-in streams take no lock for a sentry to release.
-    internal static unsafe void afa(std.bq._Sentry_base* sentry) {
+    internal static unsafe void SentryBaseDestroy(std.bq._Sentry_base* sentry) {
     }
 
     // Stand-in: frees the facet that the list node holds (+4).
-    internal static unsafe void ase(std._Fac_node* node) {
+    internal static unsafe void FacNodeDestroy(std._Fac_node* node) {
         delete(*(void**)((nint)node + 4));
     }
 
     // Stand-in: the codecvt facet that the C++ library makes for the locale.
-    internal static unsafe std.cc* ads(std.locale* _Loc) {
+    internal static unsafe std.cc* UseCodecvtFacet(std.locale* _Loc) {
         std.locale.facet* facet = null;
         CodecvtGetCat(&facet, _Loc);
         return (std.cc*)facet;
