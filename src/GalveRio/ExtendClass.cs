@@ -42,8 +42,8 @@ namespace GalveRio
         public bool GetBool()
         {
             // True only when the type is true_type and the raw text is exactly "true"
-            // (ordinal-culture compare); every other item, including false_type, yields false.
-            return (this.type == jsonitem.itemtype.true_type && string.Compare(this.json, "true") == 0) ? true : false;
+            // (as a culture-sensitive compare sees it); every other item, including false_type, yields false.
+            return this.type == jsonitem.itemtype.true_type && string.Compare(this.json, "true") == 0;
         }
 
         public virtual string GetString()
